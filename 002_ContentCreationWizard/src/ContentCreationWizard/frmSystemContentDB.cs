@@ -1,0 +1,130 @@
+using Veldevik.Editor;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
+using DevComponents.Editors;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ContentCreationWizard
+{
+	/// <summary>
+	/// Browser and editor for the system content database, with a grid of entries and a text editor
+	/// beside it.
+	/// </summary>
+	public class frmSystemContentDB : OfficeForm
+    {
+		/// <summary>
+		/// Both close handlers do the same thing, so either button can be wired to any close item.
+		/// </summary>
+		private void ButtonItem11_Click(object sender, EventArgs e)
+		{
+			base.Close();
+		}
+
+		private void ButtonItem7_Click(object sender, EventArgs e)
+		{
+			base.Close();
+		}
+
+		/// <summary>
+		/// Despite its name, this handler only syncs the editor bar with the Show Editor check box;
+		/// it does not change the language filter.
+		/// </summary>
+		private void cboLanguage_ItemClick(object sender, EventArgs e)
+		{			
+			this.barEditor.Visible = this.chkShowEditor.Checked;
+			// Refresh forces the bar to redraw at once after its visibility changes.
+			this.barEditor.Refresh();
+		}
+
+		/// <summary>
+		/// Set while controls are filled from code, so change handlers can tell user edits apart.
+		/// </summary>
+		private bool isUpdating;
+
+		private int selectedRowIndex;
+
+		private CreatorTextStyle textStyle;
+
+		private IContainer components;
+
+		private Bar barTop;
+
+		private ComboBoxItem cboCategory;
+
+		private ButtonItem btnSearch;
+
+		private LabelItem lblCategory;
+
+		private ComboBoxItem cboLanguage;
+
+		private SplitContainer splitContainer;
+
+		private Bar barEditor;
+
+		private SuperGridControl gridContent;
+
+		private SyntaxEdit editContent;
+
+		private Bar barBottom;
+
+		private Bar barTools;
+
+		private ButtonItem btnNew;
+
+		private ButtonItem btnSave;
+
+		private ButtonItem btnDelete;
+
+		private ButtonItem btnImport;
+
+		private ButtonItem btnExport;
+
+		private ComboBoxItem cboFilter;
+
+		private ButtonItem btnRefresh;
+
+		private ButtonItem btnClose;
+
+		private LabelItem lblFilter;
+
+		private LabelItem lblCount;
+
+		private ComboItem itemAll;
+
+		private ComboItem itemSystem;
+
+		private ComboItem itemUser;
+
+		private LabelItem lblStatus;
+
+		private LabelItem lblInfo;
+
+		private CheckBoxItem chkShowEditor;
+
+		private ButtonItem btnCopy;
+
+		private ButtonItem btnCut;
+
+		private ButtonItem btnPaste;
+
+		private ButtonItem btnUndo;
+
+		private ButtonItem btnRedo;
+
+		private LabelItem lblSelection;
+
+		private GridColumn colId;
+
+		private GridColumn colTitle;
+
+		private GridColumn colCategory;
+
+		private GridColumn colLanguage;
+
+		private GridColumn colWords;
+
+		private GridColumn colDate;
+    }
+}

@@ -1,0 +1,25 @@
+using dalmeTia.Search.Descriptors;
+using System.ComponentModel;
+
+namespace dalmeTia.Search.Types
+{
+    /// <summary>
+    /// Specifies switch values for use in safety level filters. 
+    /// </summary>
+    public enum SwitchState
+    {
+        /// <summary>
+        /// Filter is turned off.
+        /// </summary>
+        [SearchValue("1")]
+        [Description("Off")]
+        Off,
+
+        /// <summary>
+        /// Filter is turned on.
+        /// </summary>
+        [Description("On")]
+        [SearchValue("0")]
+        On
+    }
+}
