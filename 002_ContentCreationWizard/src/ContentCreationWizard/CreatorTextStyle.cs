@@ -14,6 +14,19 @@ namespace ContentCreationWizard
 
 		private int contentExpression;
 
+		/// <summary>
+		/// The capitalisation style picked in the text style dialog.
+		/// </summary>
+		public bool first_letter;
+
+		public bool only_first_letter;
+
+		public bool all_letter;
+
+		public bool first_letter_sentence;
+
+		public bool first_letter_paragraph;
+
 		public bool Formal
 		{
 			get;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
-using dalmeTia.Globalization;
 using System.Data.SQLite;
 using HtmlAgilityPack;
 

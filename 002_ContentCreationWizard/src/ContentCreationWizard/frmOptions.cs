@@ -4,7 +4,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using dalmeTia.Search;
-using dalmeTia.Globalization;
 
 namespace ContentCreationWizard
 {

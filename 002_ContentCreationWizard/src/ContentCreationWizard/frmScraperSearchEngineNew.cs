@@ -4,7 +4,6 @@ using dalmeTia.Search;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using dalmeTia.Globalization;
 
 namespace ContentCreationWizard
 {

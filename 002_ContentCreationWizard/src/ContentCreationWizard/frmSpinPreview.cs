@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using System.ComponentModel;
 using System.Windows.Forms;
 
