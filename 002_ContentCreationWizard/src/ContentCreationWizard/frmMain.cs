@@ -7,6 +7,7 @@ using DevComponents.Editors;
 using HtmlAgilityPack;
 using dalmeTia.Search;
 using Microsoft.Win32;
+using ContentCreationWizard.Core;
 using System;
 using System.ComponentModel;
 using System.IO.Compression;
@@ -25,6 +26,109 @@ namespace ContentCreationWizard
     /// </summary>
     public class frmMain : OfficeForm
     {
+        public frmMain()
+        {
+            this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.bar1 = new Bar();
+            this.buttonItem1 = new ButtonItem();
+            this.buttonItem2 = new ButtonItem();
+            this.buttonItem3 = new ButtonItem();
+            this.buttonItem4 = new ButtonItem();
+            this.labelItem1 = new LabelItem();
+            this.bar1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bar1
+            // 
+            this.bar1.Items.AddRange(new ToolStripItem[] {
+            this.buttonItem1,
+            this.buttonItem2,
+            this.buttonItem3,
+            this.buttonItem4,
+            this.labelItem1});
+            this.bar1.Name = "bar1";
+            this.bar1.TabIndex = 0;
+            // 
+            // buttonItem1
+            // 
+            this.buttonItem1.Name = "buttonItem1";
+            this.buttonItem1.Text = "Text style";
+            this.buttonItem1.Click += new System.EventHandler(this.buttonItem1_Click);
+            // 
+            // buttonItem2
+            // 
+            this.buttonItem2.Name = "buttonItem2";
+            this.buttonItem2.Text = "Language";
+            this.buttonItem2.Click += new System.EventHandler(this.buttonItem2_Click);
+            // 
+            // buttonItem3
+            // 
+            this.buttonItem3.Name = "buttonItem3";
+            this.buttonItem3.Text = "Synonym database";
+            this.buttonItem3.Click += new System.EventHandler(this.buttonItem3_Click);
+            // 
+            // buttonItem4
+            // 
+            this.buttonItem4.Name = "buttonItem4";
+            this.buttonItem4.Text = "System content database";
+            this.buttonItem4.Click += new System.EventHandler(this.buttonItem4_Click);
+            // 
+            // labelItem1
+            // 
+            this.labelItem1.Name = "labelItem1";
+            // 
+            // frmMain
+            // 
+            this.ClientSize = new System.Drawing.Size(960, 540);
+            this.Controls.Add(this.bar1);
+            this.Name = "frmMain";
+            this.Text = "Content Creation Wizard";
+            this.bar1.ResumeLayout(false);
+            this.bar1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        /// <summary>
+        /// Shows the summary of the picked text style once the dialog closes.
+        /// </summary>
+        private void buttonItem1_Click(object sender, EventArgs e)
+        {
+            using (frmTextStyle dialog = new frmTextStyle())
+            {
+                dialog.ShowDialog(this);
+                this.labelItem1.Text = dialog.stringTextStyle;
+            }
+        }
+
+        private void buttonItem2_Click(object sender, EventArgs e)
+        {
+            using (frmLanguage dialog = new frmLanguage())
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
+        private void buttonItem3_Click(object sender, EventArgs e)
+        {
+            using (frmSynonymDatabase dialog = new frmSynonymDatabase())
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
+        private void buttonItem4_Click(object sender, EventArgs e)
+        {
+            using (frmSystemContentDB dialog = new frmSystemContentDB())
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
         /// <summary>
         /// Kept as a field so the Mutex object stays referenced for as long as the form is.
         /// </summary>

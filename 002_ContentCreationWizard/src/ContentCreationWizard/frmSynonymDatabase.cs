@@ -11,6 +11,44 @@ namespace ContentCreationWizard
 	/// </summary>
 	public class frmSynonymDatabase : OfficeForm
     {
+		public frmSynonymDatabase()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.barTop = new Bar();
+			this.btnClose = new ButtonItem();
+			this.barTop.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// barTop
+			// 
+			this.barTop.Items.AddRange(new ToolStripItem[] {
+			this.btnClose});
+			this.barTop.Name = "barTop";
+			this.barTop.TabIndex = 0;
+			// 
+			// btnClose
+			// 
+			this.btnClose.Name = "btnClose";
+			this.btnClose.Text = "Close";
+			this.btnClose.Click += new System.EventHandler(this.btnClose_ItemClick);
+			// 
+			// frmSynonymDatabase
+			// 
+			this.ClientSize = new System.Drawing.Size(600, 400);
+			this.Controls.Add(this.barTop);
+			this.Name = "frmSynonymDatabase";
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Synonym database";
+			this.barTop.ResumeLayout(false);
+			this.barTop.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
 		/// <summary>
 		/// Closing only hides nothing away: unsaved edits in editSynonyms are dropped without a
 		/// prompt.

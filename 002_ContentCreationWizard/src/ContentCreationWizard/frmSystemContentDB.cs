@@ -14,6 +14,62 @@ namespace ContentCreationWizard
 	/// </summary>
 	public class frmSystemContentDB : OfficeForm
     {
+		public frmSystemContentDB()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.barTop = new Bar();
+			this.chkShowEditor = new CheckBoxItem();
+			this.btnClose = new ButtonItem();
+			this.barEditor = new Bar();
+			this.barTop.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// barTop
+			// 
+			this.barTop.Items.AddRange(new ToolStripItem[] {
+			this.chkShowEditor,
+			this.btnClose});
+			this.barTop.Name = "barTop";
+			this.barTop.TabIndex = 0;
+			// 
+			// chkShowEditor
+			// 
+			this.chkShowEditor.Checked = true;
+			this.chkShowEditor.Name = "chkShowEditor";
+			this.chkShowEditor.Text = "Show Editor";
+			this.chkShowEditor.CheckedChanged += new System.EventHandler(this.cboLanguage_ItemClick);
+			// 
+			// btnClose
+			// 
+			this.btnClose.Name = "btnClose";
+			this.btnClose.Text = "Close";
+			this.btnClose.Click += new System.EventHandler(this.ButtonItem7_Click);
+			// 
+			// barEditor
+			// 
+			this.barEditor.Dock = DockStyle.Bottom;
+			this.barEditor.Name = "barEditor";
+			this.barEditor.TabIndex = 1;
+			this.barEditor.Text = "Editor";
+			// 
+			// frmSystemContentDB
+			// 
+			this.ClientSize = new System.Drawing.Size(600, 400);
+			this.Controls.Add(this.barEditor);
+			this.Controls.Add(this.barTop);
+			this.Name = "frmSystemContentDB";
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "System content database";
+			this.barTop.ResumeLayout(false);
+			this.barTop.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
 		/// <summary>
 		/// Both close handlers do the same thing, so either button can be wired to any close item.
 		/// </summary>

@@ -12,6 +12,115 @@ namespace ContentCreationWizard
 	/// </summary>
 	public class frmTextStyle : OfficeForm
     {
+		public frmTextStyle()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.chkUseStyle = new CheckBoxX();
+			this.chkFirstLetter = new CheckBoxX();
+			this.chkOnlyFirstLetter = new CheckBoxX();
+			this.chkAllLetters = new CheckBoxX();
+			this.chkFirstLetterSentence = new CheckBoxX();
+			this.chkFirstLetterParagraph = new CheckBoxX();
+			this.btnOk = new ButtonX();
+			this.btnCancel = new ButtonX();
+			this.SuspendLayout();
+			// 
+			// chkUseStyle
+			// 
+			this.chkUseStyle.Location = new System.Drawing.Point(12, 12);
+			this.chkUseStyle.Name = "chkUseStyle";
+			this.chkUseStyle.Size = new System.Drawing.Size(340, 24);
+			this.chkUseStyle.TabIndex = 0;
+			this.chkUseStyle.Text = "Use style";
+			this.chkUseStyle.CheckedChanged += new System.EventHandler(this.chkUseStyle_CheckedChanged);
+			// 
+			// chkFirstLetter
+			// 
+			this.chkFirstLetter.Location = new System.Drawing.Point(32, 40);
+			this.chkFirstLetter.Name = "chkFirstLetter";
+			this.chkFirstLetter.Size = new System.Drawing.Size(320, 24);
+			this.chkFirstLetter.TabIndex = 1;
+			this.chkFirstLetter.Text = "Capitalize the first letter of main words";
+			this.chkFirstLetter.CheckedChanged += new System.EventHandler(this.chkFirstLetter_CheckedChanged);
+			// 
+			// chkOnlyFirstLetter
+			// 
+			this.chkOnlyFirstLetter.Location = new System.Drawing.Point(32, 68);
+			this.chkOnlyFirstLetter.Name = "chkOnlyFirstLetter";
+			this.chkOnlyFirstLetter.Size = new System.Drawing.Size(320, 24);
+			this.chkOnlyFirstLetter.TabIndex = 2;
+			this.chkOnlyFirstLetter.Text = "Capitalize only the first letter";
+			this.chkOnlyFirstLetter.CheckedChanged += new System.EventHandler(this.chkOnlyFirstLetter_CheckedChanged);
+			// 
+			// chkAllLetters
+			// 
+			this.chkAllLetters.Location = new System.Drawing.Point(32, 96);
+			this.chkAllLetters.Name = "chkAllLetters";
+			this.chkAllLetters.Size = new System.Drawing.Size(320, 24);
+			this.chkAllLetters.TabIndex = 3;
+			this.chkAllLetters.Text = "All letters lowercase";
+			this.chkAllLetters.CheckedChanged += new System.EventHandler(this.chkAllLetters_CheckedChanged);
+			// 
+			// chkFirstLetterSentence
+			// 
+			this.chkFirstLetterSentence.Location = new System.Drawing.Point(32, 124);
+			this.chkFirstLetterSentence.Name = "chkFirstLetterSentence";
+			this.chkFirstLetterSentence.Size = new System.Drawing.Size(320, 24);
+			this.chkFirstLetterSentence.TabIndex = 4;
+			this.chkFirstLetterSentence.Text = "Capitalize only the first letter of sentences";
+			this.chkFirstLetterSentence.CheckedChanged += new System.EventHandler(this.chkFirstLetterSentence_CheckedChanged);
+			// 
+			// chkFirstLetterParagraph
+			// 
+			this.chkFirstLetterParagraph.Location = new System.Drawing.Point(32, 152);
+			this.chkFirstLetterParagraph.Name = "chkFirstLetterParagraph";
+			this.chkFirstLetterParagraph.Size = new System.Drawing.Size(320, 24);
+			this.chkFirstLetterParagraph.TabIndex = 5;
+			this.chkFirstLetterParagraph.Text = "Capitalize only the first letter of paragraphs";
+			this.chkFirstLetterParagraph.CheckedChanged += new System.EventHandler(this.chkFirstLetterParagraph_CheckedChanged);
+			// 
+			// btnOk
+			// 
+			this.btnOk.Location = new System.Drawing.Point(196, 184);
+			this.btnOk.Name = "btnOk";
+			this.btnOk.Size = new System.Drawing.Size(75, 26);
+			this.btnOk.TabIndex = 6;
+			this.btnOk.Text = "OK";
+			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+			// 
+			// btnCancel
+			// 
+			this.btnCancel.Location = new System.Drawing.Point(277, 184);
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Size = new System.Drawing.Size(75, 26);
+			this.btnCancel.TabIndex = 7;
+			this.btnCancel.Text = "Cancel";
+			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+			// 
+			// frmTextStyle
+			// 
+			this.AcceptButton = this.btnOk;
+			this.CancelButton = this.btnCancel;
+			this.ClientSize = new System.Drawing.Size(364, 222);
+			this.Controls.Add(this.chkUseStyle);
+			this.Controls.Add(this.chkFirstLetter);
+			this.Controls.Add(this.chkOnlyFirstLetter);
+			this.Controls.Add(this.chkAllLetters);
+			this.Controls.Add(this.chkFirstLetterSentence);
+			this.Controls.Add(this.chkFirstLetterParagraph);
+			this.Controls.Add(this.btnOk);
+			this.Controls.Add(this.btnCancel);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Name = "frmTextStyle";
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Text style";
+			this.ResumeLayout(false);
+		}
+
 		/// <summary>
 		/// Copies the check boxes into _inStyle, then builds a readable summary, one line per
 		/// active style.

@@ -13,6 +13,49 @@ namespace ContentCreationWizard.Core
 	/// </summary>
 	public class frmLanguage : OfficeForm
     {
+		public frmLanguage()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.cboLanguage = new ComboBoxEx();
+			this.comboItem1 = new ComboItem();
+			this.comboItem2 = new ComboItem();
+			this.SuspendLayout();
+			// 
+			// cboLanguage
+			// 
+			this.cboLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.cboLanguage.Items.AddRange(new object[] {
+			this.comboItem1,
+			this.comboItem2});
+			this.cboLanguage.Location = new System.Drawing.Point(12, 12);
+			this.cboLanguage.Name = "cboLanguage";
+			this.cboLanguage.Size = new System.Drawing.Size(236, 24);
+			this.cboLanguage.TabIndex = 0;
+			this.cboLanguage.SelectedIndexChanged += new System.EventHandler(this.cboLanguage_SelectedIndexChanged);
+			// 
+			// comboItem1
+			// 
+			this.comboItem1.Text = "English";
+			// 
+			// comboItem2
+			// 
+			this.comboItem2.Text = "Deutsch";
+			// 
+			// frmLanguage
+			// 
+			this.ClientSize = new System.Drawing.Size(260, 48);
+			this.Controls.Add(this.cboLanguage);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Name = "frmLanguage";
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Language";
+			this.ResumeLayout(false);
+		}
+
 		/// <summary>
 		/// Picking an entry applies at once: colours are reset, the language is updated and the
 		/// form closes without needing OK.
@@ -21,8 +64,7 @@ namespace ContentCreationWizard.Core
 		{
 			this.Refresh();
 			UT.SetBasicColorUI();
-			// Called with an empty string here; the actual choice is not passed to it.
-			FileHelper.UpdateLanguage("");
+			FileHelper.UpdateLanguage(((ComboItem)this.cboLanguage.SelectedItem).Text);
 			base.Close();
 		}
 
