@@ -1,12 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using App.Holders;
 
 namespace ContentCreationWizard
 {
 	public class TextSpinner
 	{
-		private Random random;
+		private Random random = new Random();
+
+		private static readonly Regex innermostGroup = new Regex(@"\{([^{}]*)\}");
 
 		/// <summary>
 		/// Forwards the input to Dispatcher on this instance; the result is cast to string, so any
@@ -19,6 +22,23 @@ namespace ContentCreationWizard
 			object[] args = new object[1];
 			args[0] = inText;
 			return (string)Dispatcher.Invoke(methodToken, instance, args);
+		}
+
+		/// <summary>
+		/// Replaces each {a|b|c} group by one of its options, picked at random; nested groups are
+		/// resolved from the inside out, and text outside groups stays as it is.
+		/// </summary>
+		internal string Spin(string text)
+		{
+			while (innermostGroup.IsMatch(text))
+			{
+				text = innermostGroup.Replace(text, group =>
+				{
+					string[] options = group.Groups[1].Value.Split('|');
+					return options[this.random.Next(options.Length)];
+				});
+			}
+			return text;
 		}
 	}
 }

@@ -13,6 +13,15 @@ namespace ContentCreationWizard.Security
 	public class License
 	{
 		/// <summary>
+		/// The statuses CheckLicence returns.
+		/// </summary>
+		internal const int LicenceValid = 0;
+
+		internal const int LicenceNotValid = 1;
+
+		internal const int NoLicenceFile = 2;
+
+		/// <summary>
 		/// Returns an int status from Dispatcher; a non-int result throws on unboxing.
 		/// </summary>
 		public static int CheckLicence(string inAppPath)
