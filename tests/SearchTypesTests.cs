@@ -23,6 +23,9 @@ namespace ContentCreationWizard.Tests
             Assert.Equal("large", Read<SearchValueAttribute>(ImageSize.Large));
             Assert.Equal("lang_de", Read<SearchValueAttribute>(Language.German));
             Assert.Equal("de", Read<LanguageCodeAttribute>(InterfaceLanguage.German));
+            Assert.Equal("am", Read<LanguageCodeAttribute>(InterfaceLanguage.Amharic));
+            Assert.Equal("0", Read<SearchValueAttribute>(SwitchState.Off));
+            Assert.Equal("1", Read<SearchValueAttribute>(SwitchState.On));
             Assert.Equal("Grayscale", typeof(ImageColor).GetField("GrayScale").GetCustomAttribute<DescriptionAttribute>().Description);
             Assert.Null(typeof(Country).GetField("Norway").GetCustomAttribute<DescriptionAttribute>());
         }

@@ -23,7 +23,7 @@ namespace dalmeTia.Search.Types
         /// <summary>
         /// Amharic
         /// </summary>
-        [LanguageCode("sm")]
+        [LanguageCode("am")]
         Amharic,
 
         /// <summary>

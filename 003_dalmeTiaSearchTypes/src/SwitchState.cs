@@ -11,7 +11,7 @@ namespace dalmeTia.Search.Types
         /// <summary>
         /// Filter is turned off.
         /// </summary>
-        [SearchValue("1")]
+        [SearchValue("0")]
         [Description("Off")]
         Off,
 
@@ -19,7 +19,7 @@ namespace dalmeTia.Search.Types
         /// Filter is turned on.
         /// </summary>
         [Description("On")]
-        [SearchValue("0")]
+        [SearchValue("1")]
         On
     }
 }
