@@ -64,6 +64,7 @@ namespace ContentCreationWizard.Tests
         {
             Assert.Equal("All letters of sentences are lowercase!\nAll letters of paragraphs are lowercase!", PickTextStyle("btnOk", "chkAllLetters"));
             Assert.Equal("Style is not defined!", PickTextStyle("btnOk", "chkUseStyle"));
+            Assert.Equal("Only first letter is capitalized!", PickTextStyle("btnOk", "chkOnlyFirstLetter"));
             Assert.Equal("Style is not defined!\n", PickTextStyle("btnCancel", "chkFirstLetterParagraph"));
 
             using (frmTextStyle form = new frmTextStyle())

@@ -146,6 +146,10 @@ namespace ContentCreationWizard
 			{
 				this.stringTextStyle += "Only first letter of main words is capitalized!\n";
 			}
+			if (this._inStyle.only_first_letter)
+			{
+				this.stringTextStyle += "Only first letter is capitalized!\n";
+			}
 			if (this._inStyle.all_letter)
 			{
 				// all_letter adds two lines, one for sentences and one for paragraphs, so it is
