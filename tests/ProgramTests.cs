@@ -1,5 +1,5 @@
+using System;
 using System.Windows.Forms;
-using App.Holders;
 using Xunit;
 
 namespace ContentCreationWizard.Tests
@@ -7,12 +7,20 @@ namespace ContentCreationWizard.Tests
     public class ProgramTests
     {
         [Fact]
-        public void StartCreatesTheMainForm()
+        public void MainOpensTheMainWindow()
         {
-            using (Form form = IvoryNexus.Create())
+            Type opened = null;
+            EventHandler idle = null;
+            idle = (sender, e) =>
             {
-                Assert.IsType<frmMain>(form);
-            }
+                Application.Idle -= idle;
+                Form form = Application.OpenForms[Application.OpenForms.Count - 1];
+                opened = form.GetType();
+                form.Close();
+            };
+            Application.Idle += idle;
+            typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Equal(typeof(frmMain), opened);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ContentCreationWizard;
 using DevComponents.DotNetBar;
 
 namespace App.Holders
@@ -10,11 +11,11 @@ namespace App.Holders
 		private static void Main()
 		{
 			// Runs before any other setup; the calls that follow may depend on it.
-			IvoryKettle.Initialize();
-			IvoryLantern.Configure(ResourceArrays.GetInt(0) != 0);
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(ResourceArrays.GetInt(0) != 0);
 			Localization.Register(new DotNetBarManager.LocalizeStringEventHandler(Localizer.LocalizeString));
 			// Blocks on the main form until the application exits.
-			AppLauncher.Run(IvoryNexus.Create());
+			AppLauncher.Run(new frmMain());
 		}
 	}
 }

@@ -1,31 +1,8 @@
 using System.Windows.Forms;
-using ContentCreationWizard;
 using DevComponents.DotNetBar;
 
 namespace App.Holders
 {
-	/// <summary>
-	/// Turns on visual styles; it runs before any control exists.
-	/// </summary>
-	internal static class IvoryKettle
-	{
-		public static void Initialize()
-		{
-			Application.EnableVisualStyles();
-		}
-	}
-
-	/// <summary>
-	/// Sets whether controls render text with GDI+ (compatible) by default.
-	/// </summary>
-	internal static class IvoryLantern
-	{
-		public static void Configure(bool compatibleTextRendering)
-		{
-			Application.SetCompatibleTextRenderingDefault(compatibleTextRendering);
-		}
-	}
-
 	/// <summary>
 	/// Hands the program's handler to DotNetBar, which asks it for translations of its own texts.
 	/// </summary>
@@ -56,14 +33,6 @@ namespace App.Holders
 		public static void Run(Form form)
 		{
 			Application.Run(form);
-		}
-	}
-
-	internal static class IvoryNexus
-	{
-		public static Form Create()
-		{
-			return new frmMain();
 		}
 	}
 }
