@@ -42,12 +42,7 @@ namespace ContentCreationWizard
 		private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			// Passes this instance plus sender and e as two arguments under a fixed token.
-			int methodToken = 4552605;
-			ScraperTask instance = this;
-			object[] args = new object[2];
-			args[0] = sender;
-			args[1] = e;
-			Dispatcher.Invoke(methodToken, instance, args);
+			Dispatcher.Invoke(4552605, this, new object[] { sender, e });
 		}
 
 		public event ScraperDoneEventHandler ScraperDone;

@@ -17,11 +17,7 @@ namespace ContentCreationWizard
 		/// </summary>
 		public string SpinText(string inText)
 		{
-			int methodToken = 4550247;
-			TextSpinner instance = this;
-			object[] args = new object[1];
-			args[0] = inText;
-			return (string)Dispatcher.Invoke(methodToken, instance, args);
+			return (string)Dispatcher.Invoke(4550247, this, new object[] { inText });
 		}
 
 		/// <summary>

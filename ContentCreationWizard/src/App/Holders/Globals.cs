@@ -35,10 +35,7 @@ namespace App.Holders
 		/// </summary>
 		public static List<string> LoadStrings(string text)
 		{
-			int methodToken = 4553888;
-			object[] args = new object[1];
-			args[0] = text;
-			return (List<string>)Dispatcher.Invoke(methodToken, null, args);
+			return (List<string>)Dispatcher.Invoke(4553888, null, new object[] { text });
 		}
 
 		public struct StringPair
