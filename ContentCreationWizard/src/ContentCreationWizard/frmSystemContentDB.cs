@@ -41,13 +41,13 @@ namespace ContentCreationWizard
 			this.chkShowEditor.Checked = true;
 			this.chkShowEditor.Name = "chkShowEditor";
 			this.chkShowEditor.Text = "Show Editor";
-			this.chkShowEditor.CheckedChanged += new System.EventHandler(this.cboLanguage_ItemClick);
+			this.chkShowEditor.CheckedChanged += new System.EventHandler(this.chkShowEditor_CheckedChanged);
 			// 
 			// btnClose
 			// 
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Text = "Close";
-			this.btnClose.Click += new System.EventHandler(this.ButtonItem7_Click);
+			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
 			// 
 			// barEditor
 			// 
@@ -78,16 +78,15 @@ namespace ContentCreationWizard
 			base.Close();
 		}
 
-		private void ButtonItem7_Click(object sender, EventArgs e)
+		private void btnClose_Click(object sender, EventArgs e)
 		{
 			base.Close();
 		}
 
 		/// <summary>
-		/// Despite its name, this handler only syncs the editor bar with the Show Editor check box;
-		/// it does not change the language filter.
+		/// Syncs the editor bar with the Show Editor check box.
 		/// </summary>
-		private void cboLanguage_ItemClick(object sender, EventArgs e)
+		private void chkShowEditor_CheckedChanged(object sender, EventArgs e)
 		{			
 			this.barEditor.Visible = this.chkShowEditor.Checked;
 			// Refresh forces the bar to redraw at once after its visibility changes.
