@@ -18,9 +18,9 @@ namespace App.Holders
 	/// <summary>
 	/// The decompressor of hidden resources: not part of these sources.
 	/// </summary>
-	internal static class bz
+	internal static class Decompressor
 	{
-		public static void dkb(Stream input, Stream output)
+		public static void Decompress(Stream input, Stream output)
 		{
 			throw new NotSupportedException("Hidden resources are not decoded.");
 		}

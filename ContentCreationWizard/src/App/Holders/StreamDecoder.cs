@@ -4,9 +4,9 @@ namespace App.Holders
 {
     internal sealed class StreamDecoder
     {
-        public static MemoryStream Decode(Stream c)
+        public static MemoryStream Decode(Stream input)
         {
-            BinaryReader reader = new BinaryReader(c);
+            BinaryReader reader = new BinaryReader(input);
 
             // First flag is read only to keep the stream aligned.
             reader.ReadBoolean();
@@ -32,7 +32,7 @@ namespace App.Holders
             MemoryStream output = new MemoryStream();
             if (compressed)
             {
-                bz.dkb(reader.BaseStream, output);
+                Decompressor.Decompress(reader.BaseStream, output);
             }
             else
             {
