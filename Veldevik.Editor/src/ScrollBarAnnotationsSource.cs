@@ -40,7 +40,7 @@ namespace Veldevik.Editor
             // The query is deferred, so the getters read the editor's current state when the
             // result is enumerated, not when this method returns.
             return
-                from x in ((ScrollBarAnnotationKinds[])Enum.GetValues(typeof(ScrollBarAnnotationKinds))).Cast<ScrollBarAnnotationKinds>()
+                from x in Enum.GetValues(typeof(ScrollBarAnnotationKinds)).Cast<ScrollBarAnnotationKinds>()
                 where ((kinds & x) != 0)
                 from y in getAnnotationsOfKind(x)
                 select y;
